@@ -7,6 +7,7 @@ using System.Text.RegularExpressions;
 using DataEditorX.Language;
 using System.Drawing.Text;
 using System.Drawing;
+using System.IO;
 
 namespace DataEditorX
 {
@@ -46,6 +47,8 @@ namespace DataEditorX
         }
         void ConfigEditFormLoad(object sender, EventArgs e)
         {
+            // The app setting names the language file relative to the program's folder.
+            conflang = Path.Combine(Application.StartupPath, ConfigurationManager.AppSettings["language"]);
             LanguageHelper.LoadFormLabels(conflang);
             LanguageHelper.SetFormLabel(this);
         }
