@@ -48,7 +48,7 @@ namespace DataEditorX
         void ConfigEditFormLoad(object sender, EventArgs e)
         {
             // The app setting names the language file relative to the program's folder.
-            conflang = Path.Combine(Application.StartupPath, ConfigurationManager.AppSettings["language"]);
+            conflang = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["language"]);
             LanguageHelper.LoadFormLabels(conflang);
             LanguageHelper.SetFormLabel(this);
         }
