@@ -33,7 +33,7 @@ namespace DataEditorX
         /// </summary>
         bool isUndoing = false;
         /// <summary>
-        /// Filled from the grid rows in LoadConfig. Keys left out of the grid are not added here.
+        /// Filled in LoadConfig with every key of the file, the keys left out of the grid included.
         /// </summary>
         Dictionary<string, string> originalValues = new Dictionary<string, string>();
         Dictionary<string, string> modifiedValues = new Dictionary<string, string>();
@@ -138,18 +138,18 @@ namespace DataEditorX
                 var settings = cfa.AppSettings.Settings;
                 foreach (string key in settings.AllKeys)
                 {
+                    // This reads through ConfigurationManager.AppSettings, which after a save
+                    // reflects the file only because RefreshSection is called there.
+                    string originalValue = ConfigurationManager.AppSettings[key];
+                    //恢复原始值
+                    originalValues[key] = originalValue;
+                    modifiedValues[key] = originalValue;
                     if (Collection.Contains(key))
                     {
                         //不显示的设置
                         continue;
                     }
-                    // This reads through ConfigurationManager.AppSettings, which after a save
-                    // reflects the file only because RefreshSection is called there.
-                    string originalValue = ConfigurationManager.AppSettings[key];
                     GridViewConfigs.Rows.Add(key, settings[key].Value);
-                    //恢复原始值
-                    originalValues[key] = originalValue;
-                    modifiedValues[key] = originalValue;
                 }
                 //图卡设置
                 tbimagequality.Text = settings["image_quilty"]?.Value ?? string.Empty;//图片质量
