@@ -517,12 +517,14 @@ namespace DataEditorX
                 if (action.Control is TextBox textBox)
                 {
                     textBox.Text = action.PreviousValue as string;
+                    textBox.Tag = textBox.Text;
                 }
                 else if (action.Control is ComboBox comboBox)
                 {
                     // Assigning an item that is not in the list clears the selection, so a null
                     // previous value clears the selection.
                     comboBox.SelectedItem = action.PreviousValue;
+                    comboBox.Tag = comboBox.SelectedItem;
                 }
                 else if (action.Control is NumericUpDown numericUpDown)
                 {
@@ -531,6 +533,7 @@ namespace DataEditorX
                     if (action.PreviousValue is decimal previousValue)
                     {
                         numericUpDown.Value = previousValue;
+                        numericUpDown.Tag = numericUpDown.Value;
                     }
                 }
                 //表
@@ -540,6 +543,7 @@ namespace DataEditorX
                     // the row layout at the time of the edit.
                     DataGridViewCell cell = dataGrid.Rows[action.RowIndex].Cells[action.ColumnIndex];
                     cell.Value = action.PreviousValue;
+                    cell.Tag = cell.Value;
                 }
                 isUndoing = false;
             }
