@@ -51,11 +51,11 @@ namespace DataEditorX.Language
             }
         }
         /// <summary>
-        /// The message's text, or the member's name when the file has no entry for it.
+        /// The message's text from the loaded file, keyed by the member's name.
         /// </summary>
         public static string GetMsg(LMSG msg)
         {
-            return texts.TryGetValue(msg.ToString(), out string text) ? text : msg.ToString();
+            return texts[msg.ToString()];
         }
     }
 }
