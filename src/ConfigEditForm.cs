@@ -138,9 +138,8 @@ namespace DataEditorX
                 var settings = cfa.AppSettings.Settings;
                 foreach (string key in settings.AllKeys)
                 {
-                    // This reads through ConfigurationManager.AppSettings, which after a save
-                    // reflects the file only because RefreshSection is called there.
-                    string originalValue = ConfigurationManager.AppSettings[key];
+                    // This reads the file just opened, so after a save it holds the saved value.
+                    string originalValue = settings[key].Value;
                     //恢复原始值
                     originalValues[key] = originalValue;
                     modifiedValues[key] = originalValue;
@@ -162,7 +161,7 @@ namespace DataEditorX
                 tbstampmargin.Text = settings["stampmargin"]?.Value ?? string.Empty;//印章margin
                 tbstampssize.Text = settings["stampsize"]?.Value ?? string.Empty;//印章大小
                 //代码编辑器设置
-                string codefont = ConfigurationManager.AppSettings["fontname"];
+                string codefont = settings["fontname"]?.Value;
                 // Falls back to Consolas when the saved font is not installed or not set.
                 if (cmbcodefont.Items.Contains(codefont))
                 {
@@ -173,7 +172,7 @@ namespace DataEditorX
                     string fontname = "Consolas";
                     cmbcodefont.SelectedItem = fontname;
                 }
-                string fontsize = ConfigurationManager.AppSettings["fontsize"];
+                string fontsize = settings["fontsize"]?.Value;
                 // Parsing uses the current culture. A value that does not parse gives the default
                 // of 14.5.
                 if (double.TryParse(fontsize, out double value))
@@ -185,16 +184,16 @@ namespace DataEditorX
                     nudcodesize.Value = 14.5M;
                 }
                 //印章大小位置
-                cmbstamppositionS.SelectedItem = cmbstamppositionS.Items.Contains(ConfigurationManager.AppSettings["stamppositionS"]) ? ConfigurationManager.AppSettings["stamppositionS"] : null;//小卡印章位置
-                cmbstamppositionL.SelectedItem = cmbstamppositionL.Items.Contains(ConfigurationManager.AppSettings["stamppositionL"]) ? ConfigurationManager.AppSettings["stamppositionL"] : null;//大卡印章位置
-                cmbinputmethod.SelectedItem = cmbinputmethod.Items.Contains(ConfigurationManager.AppSettings["IME"]) ? ConfigurationManager.AppSettings["IME"] : null;
-                cmblinewrap.SelectedItem = cmblinewrap.Items.Contains(ConfigurationManager.AppSettings["wordwrap"]) ? ConfigurationManager.AppSettings["wordwrap"] : null;
-                cmbtabspace.SelectedItem = cmbtabspace.Items.Contains(ConfigurationManager.AppSettings["tabisspace"]) ? ConfigurationManager.AppSettings["tabisspace"] : null;
-                cmbasyncload.SelectedItem = cmbasyncload.Items.Contains(ConfigurationManager.AppSettings["async"]) ? ConfigurationManager.AppSettings["async"] : null;
-                cmbchangecard.SelectedItem = cmbchangecard.Items.Contains(ConfigurationManager.AppSettings["opera_with_cards_file"]) ? ConfigurationManager.AppSettings["opera_with_cards_file"] : null;
-                cmbopenfile.SelectedItem = cmbopenfile.Items.Contains(ConfigurationManager.AppSettings["open_file_in_this"]) ? ConfigurationManager.AppSettings["open_file_in_this"] : null;
-                cmbchkupdate.SelectedItem = cmbchkupdate.Items.Contains(ConfigurationManager.AppSettings["auto_check_update"]) ? ConfigurationManager.AppSettings["auto_check_update"] : null;
-                cmbmseautorarity.SelectedItem = cmbmseautorarity.Items.Contains(ConfigurationManager.AppSettings["mse_auto_rarity"]) ? ConfigurationManager.AppSettings["mse_auto_rarity"] : null;
+                cmbstamppositionS.SelectedItem = cmbstamppositionS.Items.Contains(settings["stamppositionS"]?.Value) ? settings["stamppositionS"]?.Value : null;//小卡印章位置
+                cmbstamppositionL.SelectedItem = cmbstamppositionL.Items.Contains(settings["stamppositionL"]?.Value) ? settings["stamppositionL"]?.Value : null;//大卡印章位置
+                cmbinputmethod.SelectedItem = cmbinputmethod.Items.Contains(settings["IME"]?.Value) ? settings["IME"]?.Value : null;
+                cmblinewrap.SelectedItem = cmblinewrap.Items.Contains(settings["wordwrap"]?.Value) ? settings["wordwrap"]?.Value : null;
+                cmbtabspace.SelectedItem = cmbtabspace.Items.Contains(settings["tabisspace"]?.Value) ? settings["tabisspace"]?.Value : null;
+                cmbasyncload.SelectedItem = cmbasyncload.Items.Contains(settings["async"]?.Value) ? settings["async"]?.Value : null;
+                cmbchangecard.SelectedItem = cmbchangecard.Items.Contains(settings["opera_with_cards_file"]?.Value) ? settings["opera_with_cards_file"]?.Value : null;
+                cmbopenfile.SelectedItem = cmbopenfile.Items.Contains(settings["open_file_in_this"]?.Value) ? settings["open_file_in_this"]?.Value : null;
+                cmbchkupdate.SelectedItem = cmbchkupdate.Items.Contains(settings["auto_check_update"]?.Value) ? settings["auto_check_update"]?.Value : null;
+                cmbmseautorarity.SelectedItem = cmbmseautorarity.Items.Contains(settings["mse_auto_rarity"]?.Value) ? settings["mse_auto_rarity"]?.Value : null;
                 //初始化已修改标志
                 isModified = false;
             }

@@ -80,6 +80,32 @@ namespace ConfigEditor.Tests
         }
 
         [Fact]
+        public void LoadDataAfterSaveTextShowsTheSavedValuesAndResetReturnsToThem()
+        {
+            using (FormDriver driver = new FormDriver())
+            {
+                driver.Click("btnconfigload");
+                ComboBox wrap = driver.Get<ComboBox>("cmblinewrap");
+                ComboBox positionS = driver.Get<ComboBox>("cmbstamppositionS");
+                NumericUpDown fontsize = driver.Get<NumericUpDown>("nudcodesize");
+                wrap.SelectedItem = "false";
+                positionS.SelectedItem = "Top_Left";
+                fontsize.Value = 20;
+                Assert.Equal(FormDriver.Text("saveconfigsuccess"), driver.Click("btnconfigsavetext"));
+                wrap.SelectedItem = "true";
+                positionS.SelectedItem = "Bottom_Right";
+                fontsize.Value = 14.5M;
+                driver.Click("btnconfigload");
+                Assert.Equal("false", wrap.SelectedItem);
+                Assert.Equal("Top_Left", positionS.SelectedItem);
+                Assert.Equal(20M, fontsize.Value);
+                wrap.SelectedItem = "true";
+                Assert.Equal(FormDriver.Text("resetconfigsuccess"), driver.Click("btnreset"));
+                Assert.Equal("false", wrap.SelectedItem);
+            }
+        }
+
+        [Fact]
         public void SaveTextReportsTheFirstFailedCheckAndWritesNothing()
         {
             using (FormDriver driver = new FormDriver())
