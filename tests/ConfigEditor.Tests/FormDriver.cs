@@ -21,8 +21,9 @@ namespace ConfigEditor.Tests
         public FormDriver()
         {
             // Under the test host OpenExeConfiguration(None) opens the test host's .exe.config:
-            // each test starts it from the program's built App.config.
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ConfigEditor.exe.config"), ConfigFile, true);
+            // each test starts it from src/App.config, as a run of the program saves into its built
+            // .exe.config, which the build copies here.
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../src/App.config"), ConfigFile, true);
             ConfigurationManager.RefreshSection("appSettings");
             Form = new ConfigEditForm();
             Form.Show();
