@@ -173,9 +173,9 @@ namespace DataEditorX
                     cmbcodefont.SelectedItem = fontname;
                 }
                 string fontsize = settings["fontsize"]?.Value;
-                // Parsing uses the current culture. A value that does not parse gives the default
-                // of 14.5.
-                if (double.TryParse(fontsize, out double value))
+                // Parsing uses the current culture. A value that does not parse, or lies outside the
+                // box's range, gives the default of 14.5.
+                if (double.TryParse(fontsize, out double value) && value >= (double)nudcodesize.Minimum && value <= (double)nudcodesize.Maximum)
                 {
                     nudcodesize.Value = (decimal)value;
                 }
@@ -579,8 +579,9 @@ namespace DataEditorX
                 cmbstamppositionS.SelectedItem = originalValues["stamppositionS"];//小卡印章位置
                 cmbstamppositionL.SelectedItem = originalValues["stamppositionL"];//大卡印章位置
                 cmbcodefont.SelectedItem = originalValues["fontname"];//字体
-                // Parsed with the current culture, matching the format that was loaded and saved.
-                nudcodesize.Value = decimal.Parse(originalValues["fontsize"]);//字号
+                // Parsed with the current culture, matching the format that was loaded and saved. As
+                // in LoadConfig, a value that does not parse or is out of range gives 14.5.
+                nudcodesize.Value = decimal.TryParse(originalValues["fontsize"], out decimal fontsize) && fontsize >= nudcodesize.Minimum && fontsize <= nudcodesize.Maximum ? fontsize : 14.5M;//字号
                 cmbinputmethod.SelectedItem = originalValues["IME"];//输入法
                 cmblinewrap.SelectedItem = originalValues["wordwrap"];//换行
                 cmbtabspace.SelectedItem = originalValues["tabisspace"];//制表符与空格

@@ -43,6 +43,12 @@ namespace ConfigEditor.Tests
                 Assert.Equal(fonts.Items.Contains("Consolas") ? "Consolas" : null, fonts.SelectedItem);
                 Assert.True(driver.Get<Button>("btnconfigsavetext").Enabled && driver.Get<Button>("btnsavegrid").Enabled
                     && driver.Get<Button>("btnundo").Enabled && driver.Get<Button>("btnreset").Enabled);
+                // A font size saved outside the box's range of 5 to 99, here through the grid,
+                // loads as the default.
+                driver.GridValue("fontsize").Value = "200";
+                driver.Click("btnsavegrid");
+                Assert.Null(driver.Click("btnconfigload"));
+                Assert.Equal(14.5M, driver.Get<NumericUpDown>("nudcodesize").Value);
             }
         }
 
@@ -201,6 +207,14 @@ namespace ConfigEditor.Tests
                 Assert.Equal(14.5M, driver.Get<NumericUpDown>("nudcodesize").Value);
                 Assert.Equal(FormDriver.Saved("image_xyz"), driver.GridValue("image_xyz").Value);
                 Assert.Equal(FormDriver.Text("resetconfignull"), driver.Click("btnreset"));
+                // A saved font size out of range resets to the default, and the fields after it too.
+                driver.GridValue("fontsize").Value = "200";
+                driver.Click("btnsavegrid");
+                driver.Click("btnconfigload");
+                driver.Get<ComboBox>("cmblinewrap").SelectedItem = "false";
+                Assert.Equal(FormDriver.Text("resetconfigsuccess"), driver.Click("btnreset"));
+                Assert.Equal(14.5M, driver.Get<NumericUpDown>("nudcodesize").Value);
+                Assert.Equal("true", driver.Get<ComboBox>("cmblinewrap").SelectedItem);
             }
         }
 
