@@ -148,7 +148,8 @@ namespace DataEditorX
                         //不显示的设置
                         continue;
                     }
-                    GridViewConfigs.Rows.Add(key, settings[key].Value);
+                    int rowIndex = GridViewConfigs.Rows.Add(key, settings[key].Value);
+                    GridViewConfigs.Rows[rowIndex].Cells["Value"].Tag = settings[key].Value;
                 }
                 //图卡设置
                 tbimagequality.Text = settings["image_quilty"]?.Value ?? string.Empty;//图片质量
@@ -1079,8 +1080,8 @@ namespace DataEditorX
                 ColumnIndex = e.ColumnIndex
             };
             UndoActions.Push(action);
-            // As with the text boxes, the cell's Tag holds its last recorded value, and a cell's
-            // first edit records null as the previous value.
+            // As with the text boxes, the cell's Tag holds its last recorded value; LoadConfig sets
+            // it to the loaded value, which a cell's first edit records as the previous value.
             cell.Tag = cell.Value;
         }
         #endregion
