@@ -106,6 +106,7 @@ namespace DataEditorX
             {
                 cmbcodefont.Items.Add(font.Name);
             }
+            fonts.Dispose();
             //初始化字号
             nudcodesize.Value = 14.5M;
             nudcodesize.DecimalPlaces = 1;
