@@ -150,7 +150,7 @@ namespace DataEditorX
                         continue;
                     }
                     int rowIndex = GridViewConfigs.Rows.Add(key, settings[key].Value);
-                    GridViewConfigs.Rows[rowIndex].Cells["Value"].Tag = settings[key].Value;
+                    GridViewConfigs.Rows[rowIndex].Cells["Value"].Tag = originalValue;
                 }
                 //图卡设置
                 tbimagequality.Text = settings["image_quilty"]?.Value ?? string.Empty;//图片质量
