@@ -352,17 +352,17 @@ namespace DataEditorX
             string[] sizestamp = sizestampvalue.Split(',');
             string[] sizeimg = sizeimgvalue.Split(',');
             //检查每个 margin 值是否大于对应印章大小的负值，并且小于对应图片大小
-            if (int.TryParse(margin[0], out var xx) && int.TryParse(margin[1], out var xy)
-                && int.TryParse(margin[2], out var yx) && int.TryParse(margin[3], out var yy)
-                && int.TryParse(sizestamp[0], out var sx) && int.TryParse(sizestamp[1], out var sy)
-                && int.TryParse(sizestamp[2], out var ax) && int.TryParse(sizestamp[3], out var ay)
-                && int.TryParse(sizeimg[0], out var cx) && int.TryParse(sizeimg[1], out var zy)
-                && int.TryParse(sizeimg[2], out var bx) && int.TryParse(sizeimg[3], out var ba))
+            if (int.TryParse(margin[0], out var marginXSmall) && int.TryParse(margin[1], out var marginYSmall)
+                && int.TryParse(margin[2], out var marginXLarge) && int.TryParse(margin[3], out var marginYLarge)
+                && int.TryParse(sizestamp[0], out var stampWidthSmall) && int.TryParse(sizestamp[1], out var stampHeightSmall)
+                && int.TryParse(sizestamp[2], out var stampWidthLarge) && int.TryParse(sizestamp[3], out var stampHeightLarge)
+                && int.TryParse(sizeimg[0], out var imageWidthSmall) && int.TryParse(sizeimg[1], out var imageHeightSmall)
+                && int.TryParse(sizeimg[2], out var imageWidthLarge) && int.TryParse(sizeimg[3], out var imageHeightLarge))
             {
                 // Both bounds are strict, so a margin equal to minus the stamp size or equal to
                 // the image size is rejected.
-                if (xx > -sx && xx < cx && xy > -sy && xy < zy
-                && yx > -ax && yx < bx && yy > -ay && yy < ba)
+                if (marginXSmall > -stampWidthSmall && marginXSmall < imageWidthSmall && marginYSmall > -stampHeightSmall && marginYSmall < imageHeightSmall
+                && marginXLarge > -stampWidthLarge && marginXLarge < imageWidthLarge && marginYLarge > -stampHeightLarge && marginYLarge < imageHeightLarge)
                     return true;
                 else
                 {
