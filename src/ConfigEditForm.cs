@@ -60,9 +60,7 @@ namespace DataEditorX
         void ConfigEditFormResize(object sender, EventArgs e)
         {
             //获取及设置窗口大小更改事件
-            int Width = ClientSize.Width - panelconfigedit.Width;
-            int X = Width / 2;
-            panelconfigedit.Location = new Point(X, panelconfigedit.Location.Y);
+            panelconfigedit.Location = new Point((ClientSize.Width - panelconfigedit.Width) / 2, panelconfigedit.Location.Y);
         }
         /// <summary>
         /// Key is read-only, so rows are only keyed by what the file contains, and users cannot add
@@ -171,8 +169,7 @@ namespace DataEditorX
                 }
                 else
                 {
-                    string fontname = "Consolas";
-                    cmbcodefont.SelectedItem = fontname;
+                    cmbcodefont.SelectedItem = "Consolas";
                 }
                 string fontsize = settings["fontsize"]?.Value;
                 // Parsing uses the current culture. A value that does not parse, or lies outside the
@@ -774,8 +771,7 @@ namespace DataEditorX
         void NudcodesizeValueChanged(object sender, EventArgs e)
         {
             //一位小数
-            decimal tmp = Math.Round(nudcodesize.Value, 1);
-            nudcodesize.Value = tmp;
+            nudcodesize.Value = Math.Round(nudcodesize.Value, 1);
             // The F1 text keeps at most four characters; for example "14.5" is kept. Longer text
             // is cut to its first four characters and parsed back into Value.
             string formattedNum = nudcodesize.Value.ToString("F1");
