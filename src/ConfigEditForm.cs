@@ -126,10 +126,9 @@ namespace DataEditorX
             modifiedValues.Clear();
             GridViewConfigs.Rows.Clear();
             //刷新配置
-            string stamppositionS = "stamppositionS", stamppositionL = "stamppositionL", default_size = "stampsize_default";
-            // These keys are edited only through the stamp position combo boxes and the default
-            // size box, so they are kept out of the grid.
-            ArrayList Collection = new ArrayList() { stamppositionS, stamppositionL, default_size };
+            // The stamp positions are edited only through their combo boxes, so they are kept out
+            // of the grid, and so is stampsize_default.
+            ArrayList hiddenKeys = new ArrayList() { "stamppositionS", "stamppositionL", "stampsize_default" };
             try
             {
                 //遍历所有键值并加入DataGridView表，通过Key判断过滤不需要的配置到DataGridView列表
@@ -142,7 +141,7 @@ namespace DataEditorX
                     //恢复原始值
                     originalValues[key] = originalValue;
                     modifiedValues[key] = originalValue;
-                    if (Collection.Contains(key))
+                    if (hiddenKeys.Contains(key))
                     {
                         //不显示的设置
                         continue;
