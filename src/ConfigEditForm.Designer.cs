@@ -547,7 +547,7 @@ namespace DataEditorX
             this.cmbstamppositionS.Size = new System.Drawing.Size(150, 26);
             this.cmbstamppositionS.TabIndex = 10;
             this.toolTipConfig.SetToolTip(this.cmbstamppositionS, "Position of rarity stamp on Small Image.");
-            this.cmbstamppositionS.SelectedIndexChanged += new System.EventHandler(this.Cmbstamppositionselectef);
+            this.cmbstamppositionS.SelectedIndexChanged += new System.EventHandler(this.CmbstamppositionSSelectedIndexChanged);
             // 
             // cmbstamppositionL
             // 
@@ -565,7 +565,7 @@ namespace DataEditorX
             this.cmbstamppositionL.Size = new System.Drawing.Size(150, 26);
             this.cmbstamppositionL.TabIndex = 11;
             this.toolTipConfig.SetToolTip(this.cmbstamppositionL, "Position of rarity stamp on Large Image");
-            this.cmbstamppositionL.SelectedIndexChanged += new System.EventHandler(this.Cmbstamppositionlselectef);
+            this.cmbstamppositionL.SelectedIndexChanged += new System.EventHandler(this.CmbstamppositionLSelectedIndexChanged);
             // 
             // tbstampssize
             // 

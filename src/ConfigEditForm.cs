@@ -858,7 +858,7 @@ namespace DataEditorX
 
             return string.Empty;
         }
-        void Cmbstamppositionselectef(object sender, EventArgs e)
+        void CmbstamppositionSSelectedIndexChanged(object sender, EventArgs e)
         {
             if (isUndoing)
                 return;
@@ -878,7 +878,7 @@ namespace DataEditorX
                 modifiedValues["stamppositionS"] = cmbstamppositionS.SelectedItem.ToString();
             }
         }
-        void Cmbstamppositionlselectef(object sender, EventArgs e)
+        void CmbstamppositionLSelectedIndexChanged(object sender, EventArgs e)
         {
             if (isUndoing)
                 return;
